@@ -1,6 +1,3 @@
-using GuiTest.Interfaces.Diff;
-using GuiTest.Interfaces.Merge;
-
 namespace GuiTest.Interfaces.Mergetool
 {
     /// <summary>
